@@ -2,8 +2,92 @@ namespace ASP {
     using System;
     
     
-    public partial class adminmenu_aspx {
+    public partial class adminmenu_aspx : global::adminmenu, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
+        private static bool @__initialized;
+
+        private static object @__stringResource;
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        public adminmenu_aspx() {
+            ((global::adminmenu)(this)).AppRelativeVirtualPath = "~/adminmenu.aspx";
+            if ((global::ASP.adminmenu_aspx.@__initialized == false)) {
+                global::ASP.adminmenu_aspx.@__stringResource = this.ReadStringResource();
+                global::ASP.adminmenu_aspx.@__initialized = true;
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.adminmenu_aspx.@__stringResource, 0);
+            this.@__BuildControlTree(this);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void @__BuildControlTree(adminmenu_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n<head>\r\n    <title>Admin Menu</title>\r\n</head>\r\n<body>\r\n    "));
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
+            @__ctrl1 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl1;
+            @__ctrl1 = this.__BuildControltblOfficeCollection();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl2;
+            @__ctrl2 = this.__BuildControltblReqOnlineExam();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl3;
+            @__ctrl3 = this.__BuildControltblFutureExamControl();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control322() {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Attributes.Add("style", "height: 17px");
+            @__ctrl.VAlign = "top";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                <span style=\"font-size: 9pt\"><strong class=\"fieldname\">Office Collection</strong></span>"));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control321(System.Web.UI.HtmlControls.HtmlTableCellCollection @__ctrl) {
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control322();
+            @__ctrl.Add(@__ctrl1);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlTable __BuildControltblFutureExamControl() {
+            System.Web.UI.HtmlControls.HtmlTable @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTable();
+            this.tblFutureExamControl = @__ctrl;
+            @__ctrl.Align = "center";
+            @__ctrl.Attributes.Add("style", "width: 309px; font-family: Times New Roman");
+            @__ctrl.ID = "tblFutureExamControl";
+            @__ctrl.Visible = false;
+            this.__BuildControl__control349(@__ctrl.Rows);
+            return @__ctrl;
+        }
+
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlTableRow __BuildControl__control320() {
             System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
