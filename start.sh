@@ -35,5 +35,6 @@ http {
 CONF
 
 fastcgi-mono-server4 /applications=/:"$root" /socket=tcp:127.0.0.1:"$fastcgi_port" &
+trap "kill $!" EXIT
 echo "Serving http://127.0.0.1:$port/adminmenu.aspx"
-exec nginx -p "$run" -e "$run/error.log" -c "$run/nginx.conf" -g 'daemon off;'
+nginx -p "$run" -e "$run/error.log" -c "$run/nginx.conf" -g 'daemon off;'

@@ -47,12 +47,12 @@ public partial class adminmenu : System.Web.UI.Page
         panel.Visible = ds.Tables[0].Rows.Count > 0;
     }
 
-    private int Execute(string sql, string name, string value)
+    private void Execute(string sql, string name, string value)
     {
         SqliteCommand cmd = new SqliteCommand(sql, con);
         cmd.Parameters.AddWithValue(name, value);
         con.Open();
-        try { return cmd.ExecuteNonQuery(); }
+        try { cmd.ExecuteNonQuery(); }
         finally { con.Close(); }
     }
 

@@ -32,8 +32,6 @@ public sealed class PageHost : IDisposable
         start.Environment["PORT"] = port.ToString();
         start.Environment["FASTCGI_PORT"] = FreePort().ToString();
         server = Process.Start(start)!;
-        server.OutputDataReceived += (_, _) => { };
-        server.ErrorDataReceived += (_, _) => { };
         server.BeginOutputReadLine();
         server.BeginErrorReadLine();
 
