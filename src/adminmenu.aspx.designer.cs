@@ -10,17 +10,17 @@ namespace ASP {
 
         [System.Diagnostics.DebuggerNonUserCode()]
         public adminmenu_aspx() {
-            ((global::adminmenu)(this)).AppRelativeVirtualPath = "~/adminmenu.aspx";
-            if ((global::ASP.adminmenu_aspx.@__initialized == false)) {
-                global::ASP.adminmenu_aspx.@__stringResource = this.ReadStringResource();
-                global::ASP.adminmenu_aspx.@__initialized = true;
+            this.AppRelativeVirtualPath = "~/adminmenu.aspx";
+            if (!@__initialized) {
+                @__stringResource = this.ReadStringResource();
+                @__initialized = true;
             }
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
-            this.SetStringResourcePointer(global::ASP.adminmenu_aspx.@__stringResource, 0);
+            this.SetStringResourcePointer(@__stringResource, 0);
             this.@__BuildControlTree(this);
         }
 
